@@ -1,7 +1,7 @@
 /*
  * Runs the real program in a test server and asks for its pages as a browser would: each routed
  * page inside the layout, the not-found message for an unknown address, and the links between the
- * privacy policy and the terms.
+ * privacy policy and the terms, and every image that the pages show.
  */
 using System;
 using System.Net;
@@ -64,6 +64,26 @@ namespace BlazorApp2.Tests
             var target = await _client.GetStringAsync(new Uri(_client.BaseAddress, href));
 
             Assert.Equal(heading, Heading(target));
+        }
+
+        [Fact]
+        public async Task EveryImageThePagesShowIsServed()
+        {
+            var images = 0;
+            foreach (var address in new[] { "/Callaway-Handicap-System", "/Tutorial", "/Privacy", "/Terms" })
+            {
+                var html = await _client.GetStringAsync(address);
+                foreach (Match image in Regex.Matches(html, "src=\"(images/[^\"]*)\""))
+                {
+                    var response = await _client.GetAsync(new Uri(_client.BaseAddress, image.Groups[1].Value));
+
+                    Assert.True(response.StatusCode == HttpStatusCode.OK, image.Groups[1].Value);
+                    Assert.StartsWith("image/", response.Content.Headers.ContentType.MediaType);
+                    images++;
+                }
+            }
+
+            Assert.Equal(13, images);
         }
     }
 }
