@@ -1,8 +1,9 @@
 /*
- * Starts the site: builds the web host, registers Razor Pages, and server-side Blazor, serves
- * the static files under wwwroot, maps the Blazor hub and answers every other
+ * Starts the site: builds the web host, registers Razor Pages, server-side Blazor and the forecast
+ * service, serves the static files under wwwroot, maps the Blazor hub and answers every other
  * address with the host page, whose router picks the page.
  */
+using BlazorApp2.Data;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
 
@@ -15,6 +16,7 @@ namespace BlazorApp2
             var builder = WebApplication.CreateBuilder(args);
             builder.Services.AddRazorPages();
             builder.Services.AddServerSideBlazor();
+            builder.Services.AddSingleton<WeatherForecastService>();
 
             var app = builder.Build();
             app.UseStaticFiles();
