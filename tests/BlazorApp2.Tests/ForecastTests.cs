@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
-using BlazorApp2;
 using BlazorApp2.Data;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Xunit;

@@ -1,6 +1,6 @@
 /*
  * Runs the real program in a test server and asks for its pages as a browser would: each routed
- * page inside the layout, the not-found message for an unknown address, and the links between the
+ * page inside the layout, the not-found message for an unknown address, the links between the
  * privacy policy and the terms, and every image that the pages show.
  */
 using System;
@@ -8,7 +8,6 @@ using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
-using BlazorApp2;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Xunit;
 
