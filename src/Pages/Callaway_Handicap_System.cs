@@ -804,6 +804,61 @@ namespace BlazorApp2.Pages
                             <td class=""bg-transparent border-transparent""></td>
                             <td class=""bg-transparent border-transparent""></td>
                         </tr>
+                        <tr>
+                            <td class=""px-3 text-blue-700 font-bold bg-yellow-500 text-center"">10</td>
+                            <td class=""border text-blue-900 bg-yellow-100 text-center"">4</td>
+                            <td class=""border text-blue-900 bg-yellow-100 text-center"">5</td>
+                        </tr>
+                        <tr>
+                            <td class=""px-3 text-blue-700 font-bold bg-yellow-500 text-center"">11</td>
+                            <td class=""border text-blue-900 bg-yellow-100 text-center"">4</td>
+                            <td class=""border text-blue-900 bg-yellow-100 text-center"">5</td>
+                        </tr>
+                        <tr>
+                            <td class=""px-3 text-blue-700 font-bold bg-yellow-500 text-center"">12</td>
+                            <td class=""border text-blue-900 bg-yellow-100 text-center"">3</td>
+                            <td class=""border text-blue-900 bg-yellow-100 text-center"">4</td>
+                        </tr>
+                        <tr>
+                            <td class=""px-3 text-blue-700 font-bold bg-yellow-500 text-center"">13</td>
+                            <td class=""border text-blue-900 bg-yellow-100 text-center"">4</td>
+                            <td class=""border text-blue-900 bg-yellow-100 text-center"">5</td>
+                        </tr>
+                        <tr>
+                            <td class=""px-3 text-blue-700 font-bold bg-yellow-500 text-center"">14</td>
+                            <td class=""border text-blue-900 bg-yellow-100 text-center"">3</td>
+                            <td class=""border text-blue-900 bg-yellow-100 text-center"">4</td>
+                        </tr>
+                        <tr>
+                            <td class=""px-3 text-blue-700 font-bold bg-yellow-500 text-center"">15</td>
+                            <td class=""border text-blue-900 bg-yellow-100 text-center"">5</td>
+                            <td class=""border text-white bg-red-500 text-center"">6</td>
+                        </tr>
+                        <tr>
+                            <td class=""px-3 text-blue-700 font-bold bg-yellow-500 text-center"">16</td>
+                            <td class=""border text-blue-900 bg-yellow-100 text-center"">3</td>
+                            <td class=""border text-blue-900 bg-yellow-100 text-center"">4</td>
+                        </tr>
+                        <tr>
+                            <td class=""px-3 text-blue-700 font-bold bg-yellow-500 text-center"">17</td>
+                            <td class=""border text-blue-900 bg-yellow-100 text-center"">4</td>
+                            <td class=""border text-gray-200 bg-gray-600 text-center"">6</td>
+                        </tr>
+                        <tr>
+                            <td class=""px-3 text-blue-700 font-bold bg-yellow-500 text-center"">18</td>
+                            <td class=""border text-blue-900 bg-yellow-100 text-center"">5</td>
+                            <td class=""border text-gray-200 bg-gray-600 text-center"">6</td>
+                        </tr>
+                        <tr>
+                            <td class=""px-3 text-blue-700 font-bold bg-yellow-500 text-center"">IN</td>
+                            <td class=""border text-blue-900 bg-yellow-100 text-center"">35</td>
+                            <td class=""border text-blue-900 bg-yellow-100 text-center"">45</td>
+                        </tr>
+                        <tr>
+                            <td class=""px-3 text-blue-700 font-bold bg-yellow-500 text-center"">TOTAL</td>
+                            <td class=""border text-blue-900 bg-yellow-100 text-center"">71</td>
+                            <td class=""border text-blue-900 bg-yellow-100 text-center"">90</td>
+                        </tr>
 
                         
                     </tbody>
