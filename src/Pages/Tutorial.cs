@@ -25,7 +25,7 @@ namespace BlazorApp2.Pages
         /// encoded text, so any edit to it must itself be well-formed markup. If parts of the page
         /// ever become dynamic, they need their own frames with distinct sequence numbers.
         /// </summary>
-        protected override void BuildRenderTree(RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
             // Sequence 0 is the only frame identifier and must stay the same between renders.
             // Inside the verbatim string, doubled quotes produce single quote characters in the
@@ -34,7 +34,7 @@ namespace BlazorApp2.Pages
             // matching the colspan of 11 on the black separator row. The figures agree with the
             // text: Alex scores 48 + 47 = 95, the pars total 36 + 36 = 72, and Chris's 41 + 35 =
             // 76 is the lowest raw score, against Brian's 92 and Dave's 109.
-            __builder.AddMarkupContent(0, @"<section class=""bg-white border-b py-8"">
+            builder.AddMarkupContent(0, @"<section class=""bg-white border-b py-8"">
 
 
 
